@@ -1,0 +1,9 @@
+using Volo.Abp.Modularity;
+
+namespace IxvoLio.IdentityService
+{
+    public class IdentityServiceDomainSharedModule : AbpModule
+    {
+
+    }
+}
